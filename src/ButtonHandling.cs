@@ -1,0 +1,38 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public partial class ButtonHandling : MonoBehaviour
+{
+    void Start()
+    {
+        
+    }
+    /// <summary>
+    /// Loading a scene replaces the current one, so timeScale persists unless reset.
+    /// </summary>
+    public void GantiScene(string namaScene)
+    {
+        SceneManager.LoadScene(namaScene);
+    }
+
+    /// <summary>
+    /// Freezing timeScale stops physics and scaled time; the panel field is declared outside this
+    /// file.
+    /// </summary>
+    public void PauseGame()
+    {
+        Time.timeScale = 0f; // Mengatur waktu menjadi 0 untuk menghentikan jalannya game
+        panel.SetActive(true); // Mengaktifkan UI panel
+    }
+
+    public void ResumeGame()
+    {
+        Time.timeScale = 1f; // Mengatur waktu sesuai dengan skala waktu awal (normal)
+        panel.SetActive(false); // Menonaktifkan UI panel
+    }
+
+    public void KeluarGame()
+    {
+        Application.Quit();
+    }
+}
