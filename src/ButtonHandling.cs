@@ -8,10 +8,11 @@ public partial class ButtonHandling : MonoBehaviour
         
     }
     /// <summary>
-    /// Loading a scene replaces the current one, so timeScale persists unless reset.
+    /// Loading a scene keeps timeScale, so it is reset first to undo a pause.
     /// </summary>
     public void GantiScene(string namaScene)
     {
+        Time.timeScale = 1f;
         SceneManager.LoadScene(namaScene);
     }
 
